@@ -225,6 +225,7 @@ namespace ProgrammerWizard
             lblSite.TabIndex = 4;
             lblSite.TabStop = true;
             lblSite.Text = "www.dalvovan.example";
+            lblSite.LinkClicked += lblSite_LinkClicked;
             // 
             // tcwhPanels
             // 
