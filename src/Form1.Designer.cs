@@ -31,6 +31,7 @@ namespace ProgrammerWizard
         /// </summary>
         private void InitializeComponent()
         {
+            components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             btnNext = new System.Windows.Forms.Button();
             btnCancel = new System.Windows.Forms.Button();
@@ -123,6 +124,7 @@ namespace ProgrammerWizard
             label15 = new System.Windows.Forms.Label();
             tabPage8 = new System.Windows.Forms.TabPage();
             txtCOMOutput = new System.Windows.Forms.TextBox();
+            ttHelp = new System.Windows.Forms.ToolTip(components);
             panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(pictureBox2)).BeginInit();
             tcwhPanels.SuspendLayout();
@@ -1275,6 +1277,7 @@ namespace ProgrammerWizard
         private System.Windows.Forms.ComboBox cmbPanicInterrupt;
         private System.Windows.Forms.Label label26;
         private System.Windows.Forms.ComboBox cmbPanicInput;
+        private System.Windows.Forms.ToolTip ttHelp;
         private System.IO.Ports.SerialPort COMPort;
 
         private int pageno = 1;
@@ -1415,7 +1418,7 @@ namespace ProgrammerWizard
                 {
                     COMPort.PortName = ComPort;
                     COMPort.BaudRate = 57600;
-                    COMPort.DataBits = (int)9;
+                    COMPort.DataBits = (int)8;
                     COMPort.Parity = System.IO.Ports.Parity.None;
                     COMPort.StopBits = System.IO.Ports.StopBits.One;
                     COMPort.Handshake = System.IO.Ports.Handshake.None;
@@ -1423,9 +1426,12 @@ namespace ProgrammerWizard
                     COMPort.WriteTimeout =500;
                     COMPort.NewLine = "\r\n";
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    lblConnectionStatus.Text = "Connection Failed!";
+                    lblException.Text = ex.Message;
+                    btnNext.Text = "Retry";
+                    return;
                 }
 
                 try
@@ -1640,7 +1646,7 @@ namespace ProgrammerWizard
                         {
                             while (!tReturn.Contains("FW"))
                             {
-                                tReturn += COMPort.ReadLine();
+                                tReturn += COMPort.ReadLine() + "\r";
 
                             }
                         }
@@ -1653,7 +1659,7 @@ namespace ProgrammerWizard
 
                                 while (!tReturn.Contains("IMEI") && linecount < 5)
                                 {
-                                    tReturn += COMPort.ReadLine();
+                                    tReturn += COMPort.ReadLine() + "\r";
                                     linecount++;
                                 }
                             }
@@ -1663,7 +1669,7 @@ namespace ProgrammerWizard
 
                                 while (!tReturn.Contains("23") && linecount < 30)
                                 {
-                                    tReturn += COMPort.ReadLine();
+                                    tReturn += COMPort.ReadLine() + "\r";
                                     linecount++;
                                 }
                             }
@@ -1675,7 +1681,7 @@ namespace ProgrammerWizard
                         {
                             while (COMPort.BytesToRead > 0)
                             {
-                                tReturn += COMPort.ReadLine();
+                                tReturn += COMPort.ReadLine() + "\r";
 
                             }
                         }
@@ -1873,8 +1879,7 @@ namespace ProgrammerWizard
 
         private void pbHelp_MouseHover(object sender, EventArgs e)
         {
-            ToolTip t = new ToolTip();
-            t.SetToolTip(pbHelp, "What is this? Click for more information.");
+            ttHelp.SetToolTip(pbHelp, "What is this? Click for more information.");
         }
 
         private void rbFreeRunning_CheckedChanged(object sender, EventArgs e)
@@ -2089,7 +2094,7 @@ namespace ProgrammerWizard
             if (IridiumRetryCount < (2 * samplespercycle))
             {
                 MessageBox.Show("The number of samples per cycle should be less than half the Iridium Retry Count", "Warning");
-                samplespercycle = IridiumRetryCount / 2;
+                samplespercycle = Math.Max(IridiumRetryCount / 2, (int)nudSamplesPerTransmissionCycle.Minimum);
                 nudSamplesPerTransmissionCycle.Value = samplespercycle;
 
             }
@@ -2107,8 +2112,7 @@ namespace ProgrammerWizard
 
         private void pictureBox1_MouseHover(object sender, EventArgs e)
         {
-            ToolTip t = new ToolTip();
-            t.SetToolTip(pictureBox1, "What is this? Click for more information.");
+            ttHelp.SetToolTip(pictureBox1, "What is this? Click for more information.");
         }
 
         private void pictureBox1_Click(object sender, EventArgs e)

@@ -1,3 +1,5 @@
+using System;
+using System.IO.Ports;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,14 +24,32 @@ namespace ProgrammerWizard.Tests
             }
         }
 
-        [Fact]
-        public void ConnectionTest_NoBoardAnswering_FailsWithTheReasonAndOffersRetry()
+        [Theory]
+        [InlineData("cat >/dev/null")]
+        [InlineData("while read line; do printf OK; done")]
+        public void ConnectionTest_NoBoardAnswering_FailsWithTheReasonAndOffersRetry(string peer)
         {
-            using (BoardPort silent = BoardPort.Silent())
-            using (Form1 form = Wizard.OpenAt(silent, "Connection Test"))
+            using (BoardPort port = BoardPort.Shell(peer))
+            using (new System.Threading.Timer(state => port.Dispose(), null, 10000, System.Threading.Timeout.Infinite))
+            using (Form1 form = Wizard.OpenAt(port, "Connection Test"))
             {
                 Assert.Equal("Connection Failed!", Wizard.Get<Label>(form, "lblConnectionStatus").Text);
                 Assert.Equal("Please check the COM Port number and try again.", Wizard.Get<Label>(form, "lblException").Text);
+                Assert.Equal("Retry", Wizard.Get<Button>(form, "btnNext").Text);
+            }
+        }
+
+        [Fact]
+        public void ConnectionTest_NoPortChosen_FailsWithTheReasonAndOpensNoPort()
+        {
+            using (BoardPort board = BoardPort.Board())
+            using (Form1 form = Wizard.Open())
+            {
+                Wizard.Click(form, "btnNext");
+
+                Assert.Equal("Connection Test", Wizard.Heading(form));
+                Assert.Equal("Connection Failed!", Wizard.Get<Label>(form, "lblConnectionStatus").Text);
+                Assert.Equal(Assert.ThrowsAny<ArgumentException>(() => new SerialPort().PortName = "").Message, Wizard.Get<Label>(form, "lblException").Text);
                 Assert.Equal("Retry", Wizard.Get<Button>(form, "btnNext").Text);
             }
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -56,15 +57,18 @@ namespace ProgrammerWizard.Tests
             }
         }
 
-        [Fact]
-        public void AdvancedSettings_SamplesAboveHalfTheRetryCount_AreSetBackWithAWarning()
+        [Theory]
+        [InlineData(3, 1)]
+        [InlineData(1, 2)]
+        public void AdvancedSettings_SamplesAboveHalfTheRetryCount_AreSetBackWithAWarning(int retryCount, int warnings)
         {
             using (Form1 form = Wizard.Open())
-            using (Modals modals = new Modals("OK"))
+            using (Modals modals = new Modals("OK", "OK"))
             {
+                Wizard.Set(form, "nudIridiumRetryCount", retryCount);
                 Wizard.Set(form, "nudSamplesPerTransmissionCycle", 2);
 
-                Assert.Equal(new[] { "Warning" }, modals.Seen);
+                Assert.Equal(Enumerable.Repeat("Warning", warnings), modals.Seen);
                 Assert.Equal(1, Wizard.Get<NumericUpDown>(form, "nudSamplesPerTransmissionCycle").Value);
             }
         }

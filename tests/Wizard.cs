@@ -114,7 +114,7 @@ namespace ProgrammerWizard.Tests
     }
 
     // The board stand-in (stubs/Board) behind a pseudo-terminal linked under a serial port's
-    // name, or a silent peer that answers nothing. Needs socat and, in the test process,
+    // name, or another peer run by the shell. Needs socat and, in the test process,
     // LD_PRELOAD of stubs/ptyioctl.so (stubs/board.sh sets it).
     sealed class BoardPort : IDisposable
     {
@@ -135,9 +135,9 @@ namespace ProgrammerWizard.Tests
             return new BoardPort("/dev/ttyUSB90", "EXEC:\"mono " + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Board.exe") + "\"");
         }
 
-        public static BoardPort Silent()
+        public static BoardPort Shell(string command)
         {
-            return new BoardPort("/dev/ttyUSB91", "SYSTEM:\"cat >/dev/null\"");
+            return new BoardPort("/dev/ttyUSB91", "SYSTEM:\"" + command + "\"");
         }
 
         public void Dispose()
