@@ -157,7 +157,7 @@ namespace ProgrammerWizard
             btnNext.TabIndex = 8;
             btnNext.Text = "Next >";
             btnNext.UseVisualStyleBackColor = true;
-            btnNext.Click += btnNext_Click_1;
+            btnNext.Click += btnNext_Click;
             // 
             // btnCancel
             // 
@@ -167,7 +167,7 @@ namespace ProgrammerWizard
             btnCancel.TabIndex = 10;
             btnCancel.Text = "Cancel";
             btnCancel.UseVisualStyleBackColor = true;
-            btnCancel.Click += btnCancel_Click_1;
+            btnCancel.Click += btnCancel_Click;
             // 
             // panel1
             // 
@@ -208,7 +208,7 @@ namespace ProgrammerWizard
             btnPrevious.TabIndex = 19;
             btnPrevious.Text = "< Previous";
             btnPrevious.UseVisualStyleBackColor = true;
-            btnPrevious.Click += btnPrevious_Click_1;
+            btnPrevious.Click += btnPrevious_Click;
             // 
             // pbrProgress
             // 
@@ -387,7 +387,7 @@ namespace ProgrammerWizard
             pbHelp.Size = new System.Drawing.Size(16, 16);
             pbHelp.TabIndex = 39;
             pbHelp.TabStop = false;
-            pbHelp.Click += pbHelp_Click_1;
+            pbHelp.Click += pbHelp_Click;
             pbHelp.MouseHover += pbHelp_MouseHover;
             // 
             // rbFreeRunning
@@ -485,7 +485,7 @@ namespace ProgrammerWizard
             cbGyroscope.TabIndex = 56;
             cbGyroscope.Text = "IMU Gyroscope";
             cbGyroscope.UseVisualStyleBackColor = true;
-            cbGyroscope.CheckedChanged += cbGyroscope_CheckedChanged_1;
+            cbGyroscope.CheckedChanged += cbGyroscope_CheckedChanged;
             // 
             // cbAccelerometer
             // 
@@ -496,7 +496,7 @@ namespace ProgrammerWizard
             cbAccelerometer.TabIndex = 55;
             cbAccelerometer.Text = "IMU Accelerometer and Temperature";
             cbAccelerometer.UseVisualStyleBackColor = true;
-            cbAccelerometer.CheckedChanged += cbAccelerometer_CheckedChanged_1;
+            cbAccelerometer.CheckedChanged += cbAccelerometer_CheckedChanged;
             // 
             // cbADC3
             // 
@@ -507,7 +507,7 @@ namespace ProgrammerWizard
             cbADC3.TabIndex = 54;
             cbADC3.Text = "ADC Channel 3";
             cbADC3.UseVisualStyleBackColor = true;
-            cbADC3.CheckedChanged += cbADC3_CheckedChanged_1;
+            cbADC3.CheckedChanged += cbADC3_CheckedChanged;
             // 
             // cbGPIO
             // 
@@ -518,7 +518,7 @@ namespace ProgrammerWizard
             cbGPIO.TabIndex = 53;
             cbGPIO.Text = "GPIO";
             cbGPIO.UseVisualStyleBackColor = true;
-            cbGPIO.CheckedChanged += cbGPIO_CheckedChanged_1;
+            cbGPIO.CheckedChanged += cbGPIO_CheckedChanged;
             // 
             // cvADC2
             // 
@@ -529,7 +529,7 @@ namespace ProgrammerWizard
             cvADC2.TabIndex = 52;
             cvADC2.Text = "ADC Channel 2";
             cvADC2.UseVisualStyleBackColor = true;
-            cvADC2.CheckedChanged += cvADC2_CheckedChanged_1;
+            cvADC2.CheckedChanged += cvADC2_CheckedChanged;
             // 
             // cvExtraGPSData
             // 
@@ -540,7 +540,7 @@ namespace ProgrammerWizard
             cvExtraGPSData.TabIndex = 51;
             cvExtraGPSData.Text = "Extended GPS";
             cvExtraGPSData.UseVisualStyleBackColor = true;
-            cvExtraGPSData.CheckedChanged += cvExtraGPSData_CheckedChanged_1;
+            cvExtraGPSData.CheckedChanged += cvExtraGPSData_CheckedChanged;
             // 
             // cbSupplyVoltage
             // 
@@ -551,7 +551,7 @@ namespace ProgrammerWizard
             cbSupplyVoltage.TabIndex = 50;
             cbSupplyVoltage.Text = "Supply Voltage";
             cbSupplyVoltage.UseVisualStyleBackColor = true;
-            cbSupplyVoltage.CheckedChanged += cbSupplyVoltage_CheckedChanged_1;
+            cbSupplyVoltage.CheckedChanged += cbSupplyVoltage_CheckedChanged;
             // 
             // cbGPSData
             // 
@@ -613,7 +613,7 @@ namespace ProgrammerWizard
             nudIridiumActivityTimeout.Size = new System.Drawing.Size(120, 20);
             nudIridiumActivityTimeout.TabIndex = 69;
             nudIridiumActivityTimeout.Value = new decimal(new int[] { 120, 0, 0, 0 });
-            nudIridiumActivityTimeout.ValueChanged += numericUpDown1_ValueChanged;
+            nudIridiumActivityTimeout.ValueChanged += nudIridiumActivityTimeout_ValueChanged;
             // 
             // label25
             // 
@@ -807,7 +807,7 @@ namespace ProgrammerWizard
             nudSBDSessionTimeout.Size = new System.Drawing.Size(121, 20);
             nudSBDSessionTimeout.TabIndex = 15;
             nudSBDSessionTimeout.Value = new decimal(new int[] { 40, 0, 0, 0 });
-            nudSBDSessionTimeout.ValueChanged += nudUARTWaitTime_ValueChanged_1;
+            nudSBDSessionTimeout.ValueChanged += nudSBDSessionTimeout_ValueChanged;
             // 
             // label24
             // 
@@ -1706,7 +1706,7 @@ namespace ProgrammerWizard
                 return "";
         }
 
-        private void btnCancel_Click_1(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             
             if (btnCancel.Text == "Finish")
@@ -1766,7 +1766,7 @@ namespace ProgrammerWizard
 
         }
 
-        private void btnNext_Click_1(object sender, EventArgs e)
+        private void btnNext_Click(object sender, EventArgs e)
         {
 
             if (btnNext.Text == "Retry")
@@ -1860,7 +1860,7 @@ namespace ProgrammerWizard
             }
         }
 
-        private void btnPrevious_Click_1(object sender, EventArgs e)
+        private void btnPrevious_Click(object sender, EventArgs e)
         {
             if (pageno == 9)
             {
@@ -1872,7 +1872,7 @@ namespace ProgrammerWizard
             RefreshPage();
         }
 
-        private void pbHelp_Click_1(object sender, EventArgs e)
+        private void pbHelp_Click(object sender, EventArgs e)
         {
             MessageBox.Show("In the stand-alone mode, the device is its own master and runs in a continuous loop,acquiring sensor samples and transmitting the payload at a fixed frequency. The payload information and timing parameters can be modified, and are available in the next screens.\r\n\r\nIn the slave mode, the device responds to the extended AT commands, developed specifically forthe SBD Warrior controller. This mode can be used for operating the device using a third party controller.");
         }
@@ -1900,7 +1900,7 @@ namespace ProgrammerWizard
                 payload--;
         }
 
-        private void cvExtraGPSData_CheckedChanged_1(object sender, EventArgs e)
+        private void cvExtraGPSData_CheckedChanged(object sender, EventArgs e)
         {
             if (cvExtraGPSData.Checked)
                 payload += 2;
@@ -1908,7 +1908,7 @@ namespace ProgrammerWizard
                 payload -= 2;
         }
 
-        private void cbSupplyVoltage_CheckedChanged_1(object sender, EventArgs e)
+        private void cbSupplyVoltage_CheckedChanged(object sender, EventArgs e)
         {
             if (cbSupplyVoltage.Checked)
                 payload += 4;
@@ -1916,7 +1916,7 @@ namespace ProgrammerWizard
                 payload -= 4;
         }
 
-        private void cvADC2_CheckedChanged_1(object sender, EventArgs e)
+        private void cvADC2_CheckedChanged(object sender, EventArgs e)
         {
             if (cvADC2.Checked)
                 payload += 8;
@@ -1924,7 +1924,7 @@ namespace ProgrammerWizard
                 payload -= 8;
         }
 
-        private void cbADC3_CheckedChanged_1(object sender, EventArgs e)
+        private void cbADC3_CheckedChanged(object sender, EventArgs e)
         {
             if (cbADC3.Checked)
                 payload += 16;
@@ -1932,7 +1932,7 @@ namespace ProgrammerWizard
                 payload -= 16;
         }
 
-        private void cbGPIO_CheckedChanged_1(object sender, EventArgs e)
+        private void cbGPIO_CheckedChanged(object sender, EventArgs e)
         {
             if (cbGPIO.Checked)
                 payload += 32;
@@ -1940,7 +1940,7 @@ namespace ProgrammerWizard
                 payload -= 32;
         }
 
-        private void cbAccelerometer_CheckedChanged_1(object sender, EventArgs e)
+        private void cbAccelerometer_CheckedChanged(object sender, EventArgs e)
         {
             if (cbAccelerometer.Checked)
                 payload += 64;
@@ -1948,7 +1948,7 @@ namespace ProgrammerWizard
                 payload -= 64;
         }
 
-        private void cbGyroscope_CheckedChanged_1(object sender, EventArgs e)
+        private void cbGyroscope_CheckedChanged(object sender, EventArgs e)
         {
             if (cbGyroscope.Checked)
                 payload += 128;
@@ -1986,7 +1986,7 @@ namespace ProgrammerWizard
             IridiumRetryCount = (int)nudIridiumRetryCount.Value;
         }
 
-        private void nudUARTWaitTime_ValueChanged_1(object sender, EventArgs e)
+        private void nudSBDSessionTimeout_ValueChanged(object sender, EventArgs e)
         {
             SBDIXWaitTime = (int)nudSBDSessionTimeout.Value;
 
@@ -2120,7 +2120,7 @@ namespace ProgrammerWizard
             MessageBox.Show("A 1-byte header is prefixed to the payload data, to identify the data fields. Please refer the Dalvovan Extended AT Command Guide for more information");
         }
 
-        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        private void nudIridiumActivityTimeout_ValueChanged(object sender, EventArgs e)
         {
             iridiumactivitytimeout = (int)nudIridiumActivityTimeout.Value;
         }
