@@ -51,7 +51,7 @@ namespace ProgrammerWizard
             lblWait = new System.Windows.Forms.Label();
             lblIMEI = new System.Windows.Forms.Label();
             lblFirmwareRevisionNo = new System.Windows.Forms.Label();
-            lblHarwareRevisionNo = new System.Windows.Forms.Label();
+            lblHardwareRevisionNo = new System.Windows.Forms.Label();
             lblException = new System.Windows.Forms.Label();
             lblConnectionStatus = new System.Windows.Forms.Label();
             tabPage2 = new System.Windows.Forms.TabPage();
@@ -61,14 +61,14 @@ namespace ProgrammerWizard
             label7 = new System.Windows.Forms.Label();
             tabPage3 = new System.Windows.Forms.TabPage();
             pictureBox1 = new System.Windows.Forms.PictureBox();
-            cmbHeagerByte = new System.Windows.Forms.ComboBox();
+            cmbHeaderByte = new System.Windows.Forms.ComboBox();
             label4 = new System.Windows.Forms.Label();
             cbGyroscope = new System.Windows.Forms.CheckBox();
             cbAccelerometer = new System.Windows.Forms.CheckBox();
             cbADC3 = new System.Windows.Forms.CheckBox();
             cbGPIO = new System.Windows.Forms.CheckBox();
-            cvADC2 = new System.Windows.Forms.CheckBox();
-            cvExtraGPSData = new System.Windows.Forms.CheckBox();
+            cbADC2 = new System.Windows.Forms.CheckBox();
+            cbExtraGPSData = new System.Windows.Forms.CheckBox();
             cbSupplyVoltage = new System.Windows.Forms.CheckBox();
             cbGPSData = new System.Windows.Forms.CheckBox();
             label3 = new System.Windows.Forms.Label();
@@ -117,7 +117,7 @@ namespace ProgrammerWizard
             cbPanicADC2Data = new System.Windows.Forms.CheckBox();
             cbPanicExtraGPSData = new System.Windows.Forms.CheckBox();
             cbPanicSupplyVoltage = new System.Windows.Forms.CheckBox();
-            cbPaniceGPSData = new System.Windows.Forms.CheckBox();
+            cbPanicGPSData = new System.Windows.Forms.CheckBox();
             cmbPanicMessage = new System.Windows.Forms.ComboBox();
             label17 = new System.Windows.Forms.Label();
             label16 = new System.Windows.Forms.Label();
@@ -303,7 +303,7 @@ namespace ProgrammerWizard
             tbpConnectionCheck.Controls.Add(lblWait);
             tbpConnectionCheck.Controls.Add(lblIMEI);
             tbpConnectionCheck.Controls.Add(lblFirmwareRevisionNo);
-            tbpConnectionCheck.Controls.Add(lblHarwareRevisionNo);
+            tbpConnectionCheck.Controls.Add(lblHardwareRevisionNo);
             tbpConnectionCheck.Controls.Add(lblException);
             tbpConnectionCheck.Controls.Add(lblConnectionStatus);
             tbpConnectionCheck.Location = new System.Drawing.Point(4, 22);
@@ -337,14 +337,14 @@ namespace ProgrammerWizard
             lblFirmwareRevisionNo.TabIndex = 27;
             lblFirmwareRevisionNo.Text = "Firmware Revision No";
             // 
-            // lblHarwareRevisionNo
+            // lblHardwareRevisionNo
             // 
-            lblHarwareRevisionNo.AutoSize = true;
-            lblHarwareRevisionNo.Location = new System.Drawing.Point(9, 89);
-            lblHarwareRevisionNo.Name = "lblHarwareRevisionNo";
-            lblHarwareRevisionNo.Size = new System.Drawing.Size(120, 13);
-            lblHarwareRevisionNo.TabIndex = 26;
-            lblHarwareRevisionNo.Text = "Hardware Revision No :";
+            lblHardwareRevisionNo.AutoSize = true;
+            lblHardwareRevisionNo.Location = new System.Drawing.Point(9, 89);
+            lblHardwareRevisionNo.Name = "lblHardwareRevisionNo";
+            lblHardwareRevisionNo.Size = new System.Drawing.Size(120, 13);
+            lblHardwareRevisionNo.TabIndex = 26;
+            lblHardwareRevisionNo.Text = "Hardware Revision No :";
             // 
             // lblException
             // 
@@ -428,14 +428,14 @@ namespace ProgrammerWizard
             // 
             tabPage3.BackColor = System.Drawing.Color.WhiteSmoke;
             tabPage3.Controls.Add(pictureBox1);
-            tabPage3.Controls.Add(cmbHeagerByte);
+            tabPage3.Controls.Add(cmbHeaderByte);
             tabPage3.Controls.Add(label4);
             tabPage3.Controls.Add(cbGyroscope);
             tabPage3.Controls.Add(cbAccelerometer);
             tabPage3.Controls.Add(cbADC3);
             tabPage3.Controls.Add(cbGPIO);
-            tabPage3.Controls.Add(cvADC2);
-            tabPage3.Controls.Add(cvExtraGPSData);
+            tabPage3.Controls.Add(cbADC2);
+            tabPage3.Controls.Add(cbExtraGPSData);
             tabPage3.Controls.Add(cbSupplyVoltage);
             tabPage3.Controls.Add(cbGPSData);
             tabPage3.Controls.Add(label3);
@@ -456,15 +456,15 @@ namespace ProgrammerWizard
             pictureBox1.Click += pictureBox1_Click;
             pictureBox1.MouseHover += pictureBox1_MouseHover;
             // 
-            // cmbHeagerByte
+            // cmbHeaderByte
             // 
-            cmbHeagerByte.FormattingEnabled = true;
-            cmbHeagerByte.Items.AddRange(new object[] { "Enabled", "Disabled" });
-            cmbHeagerByte.Location = new System.Drawing.Point(80, 161);
-            cmbHeagerByte.Name = "cmbHeagerByte";
-            cmbHeagerByte.Size = new System.Drawing.Size(121, 21);
-            cmbHeagerByte.TabIndex = 58;
-            cmbHeagerByte.SelectedIndexChanged += cmbHeagerByte_SelectedIndexChanged;
+            cmbHeaderByte.FormattingEnabled = true;
+            cmbHeaderByte.Items.AddRange(new object[] { "Enabled", "Disabled" });
+            cmbHeaderByte.Location = new System.Drawing.Point(80, 161);
+            cmbHeaderByte.Name = "cmbHeaderByte";
+            cmbHeaderByte.Size = new System.Drawing.Size(121, 21);
+            cmbHeaderByte.TabIndex = 58;
+            cmbHeaderByte.SelectedIndexChanged += cmbHeaderByte_SelectedIndexChanged;
             // 
             // label4
             // 
@@ -520,27 +520,27 @@ namespace ProgrammerWizard
             cbGPIO.UseVisualStyleBackColor = true;
             cbGPIO.CheckedChanged += cbGPIO_CheckedChanged;
             // 
-            // cvADC2
+            // cbADC2
             // 
-            cvADC2.AutoSize = true;
-            cvADC2.Location = new System.Drawing.Point(11, 114);
-            cvADC2.Name = "cvADC2";
-            cvADC2.Size = new System.Drawing.Size(99, 17);
-            cvADC2.TabIndex = 52;
-            cvADC2.Text = "ADC Channel 2";
-            cvADC2.UseVisualStyleBackColor = true;
-            cvADC2.CheckedChanged += cvADC2_CheckedChanged;
+            cbADC2.AutoSize = true;
+            cbADC2.Location = new System.Drawing.Point(11, 114);
+            cbADC2.Name = "cbADC2";
+            cbADC2.Size = new System.Drawing.Size(99, 17);
+            cbADC2.TabIndex = 52;
+            cbADC2.Text = "ADC Channel 2";
+            cbADC2.UseVisualStyleBackColor = true;
+            cbADC2.CheckedChanged += cbADC2_CheckedChanged;
             // 
-            // cvExtraGPSData
+            // cbExtraGPSData
             // 
-            cvExtraGPSData.AutoSize = true;
-            cvExtraGPSData.Location = new System.Drawing.Point(11, 68);
-            cvExtraGPSData.Name = "cvExtraGPSData";
-            cvExtraGPSData.Size = new System.Drawing.Size(96, 17);
-            cvExtraGPSData.TabIndex = 51;
-            cvExtraGPSData.Text = "Extended GPS";
-            cvExtraGPSData.UseVisualStyleBackColor = true;
-            cvExtraGPSData.CheckedChanged += cvExtraGPSData_CheckedChanged;
+            cbExtraGPSData.AutoSize = true;
+            cbExtraGPSData.Location = new System.Drawing.Point(11, 68);
+            cbExtraGPSData.Name = "cbExtraGPSData";
+            cbExtraGPSData.Size = new System.Drawing.Size(96, 17);
+            cbExtraGPSData.TabIndex = 51;
+            cbExtraGPSData.Text = "Extended GPS";
+            cbExtraGPSData.UseVisualStyleBackColor = true;
+            cbExtraGPSData.CheckedChanged += cbExtraGPSData_CheckedChanged;
             // 
             // cbSupplyVoltage
             // 
@@ -926,7 +926,7 @@ namespace ProgrammerWizard
             tabPage7.Controls.Add(cbPanicADC2Data);
             tabPage7.Controls.Add(cbPanicExtraGPSData);
             tabPage7.Controls.Add(cbPanicSupplyVoltage);
-            tabPage7.Controls.Add(cbPaniceGPSData);
+            tabPage7.Controls.Add(cbPanicGPSData);
             tabPage7.Controls.Add(cmbPanicMessage);
             tabPage7.Controls.Add(label17);
             tabPage7.Controls.Add(label16);
@@ -1060,16 +1060,16 @@ namespace ProgrammerWizard
             cbPanicSupplyVoltage.UseVisualStyleBackColor = true;
             cbPanicSupplyVoltage.CheckedChanged += cbPanicSupplyVoltage_CheckedChanged;
             // 
-            // cbPaniceGPSData
+            // cbPanicGPSData
             // 
-            cbPaniceGPSData.AutoSize = true;
-            cbPaniceGPSData.Location = new System.Drawing.Point(11, 118);
-            cbPaniceGPSData.Name = "cbPaniceGPSData";
-            cbPaniceGPSData.Size = new System.Drawing.Size(48, 17);
-            cbPaniceGPSData.TabIndex = 57;
-            cbPaniceGPSData.Text = "GPS";
-            cbPaniceGPSData.UseVisualStyleBackColor = true;
-            cbPaniceGPSData.CheckedChanged += cbPaniceGPSData_CheckedChanged;
+            cbPanicGPSData.AutoSize = true;
+            cbPanicGPSData.Location = new System.Drawing.Point(11, 118);
+            cbPanicGPSData.Name = "cbPanicGPSData";
+            cbPanicGPSData.Size = new System.Drawing.Size(48, 17);
+            cbPanicGPSData.TabIndex = 57;
+            cbPanicGPSData.Text = "GPS";
+            cbPanicGPSData.UseVisualStyleBackColor = true;
+            cbPanicGPSData.CheckedChanged += cbPanicGPSData_CheckedChanged;
             // 
             // cmbPanicMessage
             // 
@@ -1203,14 +1203,14 @@ namespace ProgrammerWizard
         private System.Windows.Forms.RadioButton rbSlaveDevice;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.TabPage tabPage3;
-        private System.Windows.Forms.ComboBox cmbHeagerByte;
+        private System.Windows.Forms.ComboBox cmbHeaderByte;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.CheckBox cbGyroscope;
         private System.Windows.Forms.CheckBox cbAccelerometer;
         private System.Windows.Forms.CheckBox cbADC3;
         private System.Windows.Forms.CheckBox cbGPIO;
-        private System.Windows.Forms.CheckBox cvADC2;
-        private System.Windows.Forms.CheckBox cvExtraGPSData;
+        private System.Windows.Forms.CheckBox cbADC2;
+        private System.Windows.Forms.CheckBox cbExtraGPSData;
         private System.Windows.Forms.CheckBox cbSupplyVoltage;
         private System.Windows.Forms.CheckBox cbGPSData;
         private System.Windows.Forms.Label label3;
@@ -1246,7 +1246,7 @@ namespace ProgrammerWizard
         private System.Windows.Forms.CheckBox cbPanicADC2Data;
         private System.Windows.Forms.CheckBox cbPanicExtraGPSData;
         private System.Windows.Forms.CheckBox cbPanicSupplyVoltage;
-        private System.Windows.Forms.CheckBox cbPaniceGPSData;
+        private System.Windows.Forms.CheckBox cbPanicGPSData;
         private System.Windows.Forms.ComboBox cmbPanicMessage;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.Label label16;
@@ -1266,7 +1266,7 @@ namespace ProgrammerWizard
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.Label lblFirmwareRevisionNo;
-        private System.Windows.Forms.Label lblHarwareRevisionNo;
+        private System.Windows.Forms.Label lblHardwareRevisionNo;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Label label23;
         private System.Windows.Forms.NumericUpDown nudIridiumActivityTimeout;
@@ -1281,9 +1281,9 @@ namespace ProgrammerWizard
         private System.IO.Ports.SerialPort COMPort;
 
         private int pageno = 1;
-        private string ComPort = "";
+        private string ComPortName = "";
         private byte freerunning = 1, payload = 0, panicpayload = 0, header = 0, GPSAntennaType = 0, GPSSentenceDisplay = 0, PanicTransmission = 0, ChecksumUART = 0,panicinput=0,panicinterrupt=0;
-        private int GPSAcqusitionTimeout = 120, SensorSamplingInterval = 300, IridiumRetryCount = 3, SBDIXWaitTime = 40, DelayBeforeSleep = 1000, samplespercycle = 1, powersupplyenableduration = 0, iridiumactivitytimeout = 120;
+        private int GPSAcquisitionTimeout = 120, SensorSamplingInterval = 300, IridiumRetryCount = 3, SBDIXWaitTime = 40, DelayBeforeSleep = 1000, samplespercycle = 1, powersupplyenableduration = 0, iridiumactivitytimeout = 120;
         private int configreadcode = 1;
 
         public int dresult = 0;
@@ -1306,7 +1306,7 @@ namespace ProgrammerWizard
             cmbGPSStreamOutput.SelectedIndex = 0;
             cmbPanicMessage.SelectedIndex = 0;
             cmbChecksumForUART.SelectedIndex = 0;
-            cmbHeagerByte.SelectedIndex = 0;
+            cmbHeaderByte.SelectedIndex = 0;
             cmbPanicInput.SelectedIndex = 0;
             cmbPanicInterrupt.SelectedIndex = 0;
 
@@ -1318,7 +1318,7 @@ namespace ProgrammerWizard
             btnCancel.Text = "Cancel";
             btnNext.Visible = true;
             lblFirmwareRevisionNo.Visible = false;
-            lblHarwareRevisionNo.Visible = false;
+            lblHardwareRevisionNo.Visible = false;
 
             switch (pageno)
             {
@@ -1406,7 +1406,7 @@ namespace ProgrammerWizard
 
         private void cmbComPort_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComPort = cmbComPort.SelectedItem.ToString();
+            ComPortName = cmbComPort.SelectedItem.ToString();
 
         }
 
@@ -1416,7 +1416,7 @@ namespace ProgrammerWizard
             {
                 try
                 {
-                    COMPort.PortName = ComPort;
+                    COMPort.PortName = ComPortName;
                     COMPort.BaudRate = 57600;
                     COMPort.DataBits = (int)8;
                     COMPort.Parity = System.IO.Ports.Parity.None;
@@ -1476,10 +1476,10 @@ namespace ProgrammerWizard
                         lblConnectionStatus.Text = "Connection Succesful!";
                         lblException.Text = "Please click the next button to continue configuring your device";
                         btnNext.Text = "Next >";
-                        lblHarwareRevisionNo.Text = "Hardware Revision Number: " + HW;
+                        lblHardwareRevisionNo.Text = "Hardware Revision Number: " + HW;
                         lblFirmwareRevisionNo.Text = "Firmware Revision Number: " + FW;
                         lblFirmwareRevisionNo.Visible = true;
-                        lblHarwareRevisionNo.Visible = true;
+                        lblHardwareRevisionNo.Visible = true;
 
 
                     }
@@ -1713,7 +1713,7 @@ namespace ProgrammerWizard
             {
                 pageno++;
 
-                GPSAcqusitionTimeout *= 1000;
+                GPSAcquisitionTimeout *= 1000;
                 SBDIXWaitTime *= 1000;
                 tcwhPanels.SelectedIndex = 8;
                 lblHeading.Text = "Settings Updated";
@@ -1725,7 +1725,7 @@ namespace ProgrammerWizard
 
                 ReadWritePort(16, true, payload.ToString(), "Payload ");
                 ReadWritePort(21, true, header.ToString(), "Header ");
-                ReadWritePort(13, true, GPSAcqusitionTimeout.ToString(), "GPS Acquisition Timeout ");
+                ReadWritePort(13, true, GPSAcquisitionTimeout.ToString(), "GPS Acquisition Timeout ");
                 ReadWritePort(10, true, SensorSamplingInterval.ToString(), "Sensor Sampling Interval ");
                 ReadWritePort(17, true, IridiumRetryCount.ToString(), "Iridium Retry Count ");
                 ReadWritePort(19, true, SBDIXWaitTime.ToString(), "Message Wait Time ");
@@ -1780,7 +1780,7 @@ namespace ProgrammerWizard
 
                 if (pageno == 5)
                 {
-                    if (SensorSamplingInterval < GPSAcqusitionTimeout + iridiumactivitytimeout)
+                    if (SensorSamplingInterval < GPSAcquisitionTimeout + iridiumactivitytimeout)
                     {
                         MessageBox.Show("The Sensor Sampling Interval should be greater than or equal to the sum of GPS Acquisition Timeout and SBD Session Timeout. Please set appropriate values accordingly");
                         return;
@@ -1834,7 +1834,7 @@ namespace ProgrammerWizard
                         {
                             int totalRetryTimeout = SBDIXWaitTime * IridiumRetryCount;
 
-                            if (totalRetryTimeout + GPSAcqusitionTimeout <= SensorSamplingInterval)
+                            if (totalRetryTimeout + GPSAcquisitionTimeout <= SensorSamplingInterval)
                             {
                                 nudIridiumActivityTimeout.Value = SBDIXWaitTime * IridiumRetryCount;
                                 MessageBox.Show("The SBD Activity Timeout has been changed to : " + iridiumactivitytimeout.ToString());
@@ -1864,7 +1864,7 @@ namespace ProgrammerWizard
         {
             if (pageno == 9)
             {
-                GPSAcqusitionTimeout = GPSAcqusitionTimeout / 1000;
+                GPSAcquisitionTimeout = GPSAcquisitionTimeout / 1000;
                 SBDIXWaitTime = SBDIXWaitTime / 1000;
             }
 
@@ -1900,9 +1900,9 @@ namespace ProgrammerWizard
                 payload--;
         }
 
-        private void cvExtraGPSData_CheckedChanged(object sender, EventArgs e)
+        private void cbExtraGPSData_CheckedChanged(object sender, EventArgs e)
         {
-            if (cvExtraGPSData.Checked)
+            if (cbExtraGPSData.Checked)
                 payload += 2;
             else
                 payload -= 2;
@@ -1916,9 +1916,9 @@ namespace ProgrammerWizard
                 payload -= 4;
         }
 
-        private void cvADC2_CheckedChanged(object sender, EventArgs e)
+        private void cbADC2_CheckedChanged(object sender, EventArgs e)
         {
-            if (cvADC2.Checked)
+            if (cbADC2.Checked)
                 payload += 8;
             else
                 payload -= 8;
@@ -1958,9 +1958,9 @@ namespace ProgrammerWizard
 
 
 
-        private void cmbHeagerByte_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbHeaderByte_SelectedIndexChanged(object sender, EventArgs e)
         {
-            header = (byte)cmbHeagerByte.SelectedIndex;
+            header = (byte)cmbHeaderByte.SelectedIndex;
         }
 
 
@@ -1968,7 +1968,7 @@ namespace ProgrammerWizard
 
         private void nudGPSAcquisition_ValueChanged(object sender, EventArgs e)
         {
-            GPSAcqusitionTimeout = (int)nudGPSAcquisition.Value;
+            GPSAcquisitionTimeout = (int)nudGPSAcquisition.Value;
         }
 
         private void nudSamplingInterval_ValueChanged(object sender, EventArgs e)
@@ -2012,9 +2012,9 @@ namespace ProgrammerWizard
             DelayBeforeSleep = (int)nudDelayBeforeSleep.Value;
         }
 
-        private void cbPaniceGPSData_CheckedChanged(object sender, EventArgs e)
+        private void cbPanicGPSData_CheckedChanged(object sender, EventArgs e)
         {
-            if (cbPaniceGPSData.Checked)
+            if (cbPanicGPSData.Checked)
                 panicpayload++;
             else
                 panicpayload--;

@@ -14,7 +14,7 @@ namespace ProgrammerWizard.Tests
             using (Form1 form = Wizard.OpenAt(board, "Connection Test"))
             {
                 Assert.Equal("Connection Succesful!", Wizard.Get<Label>(form, "lblConnectionStatus").Text);
-                Assert.Equal("Hardware Revision Number: 2.1", Wizard.Get<Label>(form, "lblHarwareRevisionNo").Text);
+                Assert.Equal("Hardware Revision Number: 2.1", Wizard.Get<Label>(form, "lblHardwareRevisionNo").Text);
                 Assert.Equal("Firmware Revision Number: 1.08", Wizard.Get<Label>(form, "lblFirmwareRevisionNo").Text);
                 Assert.Equal("IMEI: 300434065557710", Wizard.Get<Label>(form, "lblIMEI").Text);
 
@@ -65,7 +65,7 @@ namespace ProgrammerWizard.Tests
                 Wizard.Get<CheckBox>(form, "cbGPSData").Checked = true;
                 Wizard.Get<CheckBox>(form, "cbSupplyVoltage").Checked = true;
                 Wizard.Get<CheckBox>(form, "cbGyroscope").Checked = true;
-                Wizard.Get<ComboBox>(form, "cmbHeagerByte").SelectedIndex = 1;
+                Wizard.Get<ComboBox>(form, "cmbHeaderByte").SelectedIndex = 1;
                 Wizard.Click(form, "btnNext");
                 Wizard.Set(form, "nudSamplingInterval", 600);
                 Wizard.Set(form, "nudGPSAcquisition", 150);
@@ -82,7 +82,7 @@ namespace ProgrammerWizard.Tests
                 Assert.Equal("Panic Message Settings", Wizard.Heading(form));
                 Wizard.Get<ComboBox>(form, "cmbPanicMessage").SelectedIndex = 3;
                 Wizard.Get<TextBox>(form, "txtPanicTextMessage").Text = "Help needed at camp";
-                Wizard.Get<CheckBox>(form, "cbPaniceGPSData").Checked = true;
+                Wizard.Get<CheckBox>(form, "cbPanicGPSData").Checked = true;
                 Wizard.Get<CheckBox>(form, "cbPanicGPIOData").Checked = true;
                 Wizard.Get<ComboBox>(form, "cmbPanicInput").SelectedIndex = 1;
                 Wizard.Get<ComboBox>(form, "cmbPanicInterrupt").SelectedIndex = 1;
