@@ -1296,8 +1296,7 @@ namespace ProgrammerWizard
         private void Form1_Load(object sender, EventArgs e)
         {
             COMPort = new System.IO.Ports.SerialPort();
-            string[] names = System.IO.Ports.SerialPort.GetPortNames();
-            foreach (string s in names)
+            foreach (string s in System.IO.Ports.SerialPort.GetPortNames())
             {
                 cmbComPort.Items.Add(s);
             }
@@ -1418,7 +1417,7 @@ namespace ProgrammerWizard
                 {
                     COMPort.PortName = ComPortName;
                     COMPort.BaudRate = 57600;
-                    COMPort.DataBits = (int)8;
+                    COMPort.DataBits = 8;
                     COMPort.Parity = System.IO.Ports.Parity.None;
                     COMPort.StopBits = System.IO.Ports.StopBits.One;
                     COMPort.Handshake = System.IO.Ports.Handshake.None;
@@ -1546,8 +1545,7 @@ namespace ProgrammerWizard
 
                 if (write)
                 {
-                    string WriteConstant = "00000000000000000000000000000000\r\nAT-WCONST " + index.ToString() + "," + value + "\r\n";
-                    COMPort.Write(WriteConstant);
+                    COMPort.Write("00000000000000000000000000000000\r\nAT-WCONST " + index.ToString() + "," + value + "\r\n");
                     System.Threading.Thread.Sleep(50);
                 }
 
@@ -1836,7 +1834,7 @@ namespace ProgrammerWizard
 
                             if (totalRetryTimeout + GPSAcquisitionTimeout <= SensorSamplingInterval)
                             {
-                                nudIridiumActivityTimeout.Value = SBDIXWaitTime * IridiumRetryCount;
+                                nudIridiumActivityTimeout.Value = totalRetryTimeout;
                                 MessageBox.Show("The SBD Activity Timeout has been changed to : " + iridiumactivitytimeout.ToString());
                             }
                             else

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
-using ProgrammerWizard;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
